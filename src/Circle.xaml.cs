@@ -1,0 +1,42 @@
+using System;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+
+namespace AreaAndVolumeCalc
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class Circle : ContentPage
+    {
+        public Circle()
+        {
+            InitializeComponent();
+        }
+
+        private void Btn_clicked(object s, EventArgs o)
+        {
+            //convert input to double
+            double r;
+            bool S = double.TryParse(radius.Text, out r);
+
+            // Only the radius has to parse; a negative radius still produces a positive area.
+            if(S)
+            {
+                // For r = 2, the area is 3.14*4 = 12.56 and the perimeter is 2*3.14*2 = 12.56.
+                var result = 3.14*(r*r);
+                var result2 = 2 * 3.14 * r;
+                Double A = Convert.ToDouble(result);
+                Double P = Convert.ToDouble(result2);
+
+                label.Text = $" Area =3.14 * ({r}*{r}) = " + A.ToString(" 0.00 " );
+                label2.Text = $" Perimeter = 2 * 3.14 * {r} = " + P.ToString(" 0.00 " );
+
+            }
+            else
+            {
+                // label2 is left as it was, so a stale perimeter can still be on screen.
+                label.Text = "Check input parameters";
+            }
+        }
+    }
+}

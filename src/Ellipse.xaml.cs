@@ -1,0 +1,65 @@
+using System;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+namespace AreaAndVolumeCalc
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class Ellipse : ContentPage
+    {
+        public Ellipse()
+        {
+            InitializeComponent();
+        }
+        void ac(object s, EventArgs o)
+        {
+            {
+                if (!String.IsNullOrEmpty(txtDistance1.Text) && !String.IsNullOrEmpty(txtDistance2.Text))
+                {
+                    double a = Convert.ToDouble(txtDistance1.Text);
+                    double b = Convert.ToDouble(txtDistance2.Text);
+
+                    // Area is π·a·b. For a=3 and b=2 this gives 18.8496.
+                    var area = Math.PI * a * b;
+
+                    txtDisplayarea.Text = Math.Round(area, 4).ToString();
+
+
+                     var aa = Math.Pow(a, 2);
+                     var bb = Math.Pow(b, 2);
+                    var dd = aa + bb;
+
+                    var d = Math.Sqrt(dd);
+
+                    // These ratios divide by the other squared input. A zero input yields Infinity
+                    // or NaN, which is then shown as text rather than thrown.
+                    var e = 1-(aa / bb);
+                    var f = 1 - (bb /aa);
+
+                    var perimeter = 4 * a * (Math.PI / 2) * d;
+                    var eccentricity =Math.Sqrt(e);
+                    var flatness = f;
+                    var vis = 4 * Math.PI * Math.Sqrt(aa) * Math.Sqrt(Math.PI * a * b);
+
+                    txtDisplaycircumference.Text = Math.Round(perimeter, 4).ToString();
+                    
+                    txtDisplayeccentricity.Text = Math.Round(eccentricity, 4).ToString();
+                    txtDisplayflatness.Text = Math.Round(flatness, 4).ToString();
+                    Txtviscousdragcoef.Text = Math.Round(vis, 4).ToString();
+
+
+
+
+                }
+                else
+                {
+                    DisplayAlert("ERROR", "PLEASE ENTER DISTANCE!!", "OK");
+                }
+            }
+        }
+
+
+
+
+
+    }
+}

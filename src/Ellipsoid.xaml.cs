@@ -1,0 +1,73 @@
+using System;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+namespace AreaAndVolumeCalc
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class Ellipsoid : ContentPage
+    {
+        public Ellipsoid()
+        {
+            InitializeComponent();
+        }
+        /// <summary>
+        /// All three fields must be non-empty. Any one left blank shows the alert, and nothing
+        /// already shown is cleared.
+        /// </summary>
+        void ad(object s, EventArgs o)
+        {
+            {
+                if (!String.IsNullOrEmpty(txtDistance1.Text) && !String.IsNullOrEmpty(txtDistance2.Text) && !String.IsNullOrEmpty(txtDistance3.Text))
+                {
+                    double a = Convert.ToDouble(txtDistance1.Text);
+                    double b = Convert.ToDouble(txtDistance2.Text);
+                    double c = Convert.ToDouble(txtDistance3.Text);
+
+                    // Volume is 4/3·π·a·b·c. For a=b=c=1 this gives 4.1888. Math.PI makes the
+                    // whole expression floating point, so the division by 3 does not truncate.
+                    var volume = ((4 * Math.PI * a * b * c)/ 3);
+
+                    txtDisplayvolume.Text = Math.Round(volume, 4).ToString();
+
+
+                    var aa = Math.Pow(a, 2);
+                    var bb = Math.Pow(b, 2);
+                    var cc = Math.Pow(c, 2);
+                    var dd = aa + bb;
+
+                   
+
+                    var d = Math.Sqrt(dd);
+
+                    var e = 1 - (aa / bb);
+                    var f = 1 - (bb / aa);
+
+                    var surface = 4 * a * a* (Math.PI/2 )* d;
+                    
+                    // Math.Pow with a fractional exponent returns NaN for a negative base, so a
+                    // negative a or c shows NaN.
+                    var side = Math.Pow(a, 2.0 / 3.0) * Math.Pow(c, 1.0 / 3.0);
+
+
+                    txtDisplaysurface.Text = Math.Round(surface, 4).ToString();
+
+                    txtDisplayside.Text = Math.Round(side, 4).ToString();
+                    
+
+                    
+
+
+                }
+                else
+                {
+                    DisplayAlert("ERROR", "PLEASE ENTER DISTANCE!!", "OK");
+                }
+            }
+        }
+
+
+
+
+
+    }
+}

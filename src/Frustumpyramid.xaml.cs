@@ -1,0 +1,59 @@
+using System;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+namespace AreaAndVolumeCalc
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class Frustumpyramid : ContentPage
+    {
+        public Frustumpyramid()
+        {
+            InitializeComponent();
+        }
+        void ag(object s, EventArgs o)
+        {
+            {
+                if (!String.IsNullOrEmpty(txtDistance1.Text) && !String.IsNullOrEmpty(txtDistance2.Text) && !String.IsNullOrEmpty(txtDistance3.Text))
+                {
+                    double a1 = Convert.ToDouble(txtDistance1.Text);
+                    double a2 = Convert.ToDouble(txtDistance2.Text);
+                    double h = Convert.ToDouble(txtdistance3.Text);
+
+                    // Volume is h/3·(a1²+a1·a2+a2²). For a1=2, a2=1, h=3 this gives 7.
+                    var volume = (h/3)*((a1*a1) +(a1*a2) +(a2*a2));
+
+                    txtDisplayvolume.Text = Math.Round(volume, 4).ToString();
+
+                    
+                    var slant = (2*a1)-a2;
+
+                    // A negative a1 or h makes Math.Pow with a fractional exponent return NaN.
+                    var side = Math.Pow(a1, 2.0 / 3.0) * Math.Pow(h, 1.0 / 3.0);
+
+                    // Math.Abs applies only to the 4·slant factor. A negative a1 still gives a
+                    // negative result.
+                    var lateralsurfacearea = Math.Abs(4 * slant) * a1;
+                    var TSA= (2 *slant* a1)+(slant*slant);
+
+
+                    txtDisplaylateralsurfacearea.Text = Math.Round(lateralsurfacearea, 4).ToString();
+
+                    txtDisplayside.Text = Math.Round(side, 4).ToString();
+
+                    txtDisplayTSA.Text = Math.Round(TSA, 4).ToString();
+
+
+                }
+                else
+                {
+                    DisplayAlert("ERROR", "PLEASE ENTER DISTANCE!!", "OK");
+                }
+            }
+        }
+
+
+
+
+
+    }
+}

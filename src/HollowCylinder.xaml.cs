@@ -1,0 +1,53 @@
+using System;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+namespace AreaAndVolumeCalc
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class HollowCylinder : ContentPage
+    {
+        public HollowCylinder()
+        {
+            InitializeComponent();
+        }
+        void ai(object s, EventArgs o)
+        {
+            {
+                if (!String.IsNullOrEmpty(txtDistance1.Text) && !String.IsNullOrEmpty(txtDistance2.Text) && !String.IsNullOrEmpty(txtDistance3.Text))
+                {
+                    double R = Convert.ToDouble(txtDistance1.Text);
+                    double r = Convert.ToDouble(txtDistance2.Text);
+                    double h = Convert.ToDouble(txtDistance3.Text);
+
+                    // Volume is πh(R²−r²). For R=2, r=1, h=1 this gives 9.4248. Nothing requires
+                    // r<R, so a larger r gives a negative volume.
+                    var volume = (Math.PI * h * R * R) - (Math.PI * h * r * r);
+
+                    txtDisplayvolume.Text = Math.Round(volume, 4).ToString();
+
+
+
+                    // The total adds the outer and inner side areas and the outer and inner disc
+                    // areas.
+                    var TSA = ( 2 *Math.PI * R *h)+ (2 * Math.PI * R * R) + ( 2 * Math.PI * r * h)+(2 * Math.PI * r * r);
+                    
+                    var lsa =Math.PI* h *(R+r);
+
+
+                    txtDisplaysurface.Text = Math.Round(TSA, 4).ToString();
+                  
+                    txtDisplaylateralsurfacearea.Text = Math.Round(lsa, 4).ToString();
+                    
+
+
+                }
+                else
+                {
+                    DisplayAlert("ERROR", "PLEASE ENTER DISTANCE!!", "OK");
+                }
+            }
+        }
+
+
+    }
+}

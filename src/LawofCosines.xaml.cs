@@ -1,0 +1,44 @@
+using System;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+namespace AreaAndVolumeCalc
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class LawofCosines : ContentPage
+    {
+        public LawofCosines()
+        {
+            InitializeComponent();
+        }
+        void aq(object s, EventArgs o)
+        {
+            {
+                if (!String.IsNullOrEmpty(txtDistance1.Text) && !String.IsNullOrEmpty(txtDistance2.Text) && !String.IsNullOrEmpty(txtDistance3.Text) )
+                {
+                    double a = Convert.ToDouble(txtDistance1.Text);
+                    double b = Convert.ToDouble(txtDistance2.Text);
+                    // The angle is typed in degrees and converted, because Math.Cos expects
+                    // radians. It comes from txtphi, not from the third checked field.
+                    double phi= Convert.ToDouble(txtphi.Text)*(Math.PI/180);
+                    // For a=3, b=4 and an angle of 90 this gives 5.
+                    double c = Math.Sqrt((a*a)+(b*b)-(2*a*b*(Math.Cos(phi))));
+                    
+
+
+                    txtDisplayvolume.Text = Math.Round(c, 4).ToString();
+                    
+                    
+                   
+
+
+                }
+                else
+                {
+                    DisplayAlert("ERROR", "PLEASE ENTER DISTANCE!!", "OK");
+                }
+            }
+        }
+
+
+    }
+}

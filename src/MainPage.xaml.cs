@@ -1,0 +1,150 @@
+using System;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+namespace AreaAndVolumeCalc
+{
+    public partial class MainPage : ContentPage
+    {
+        
+
+        public MainPage()
+        {
+            InitializeComponent();
+        }
+        /// <summary>
+        /// SelectedItem is compared by reference against the named list items clas1 to clas22. A
+        /// selection matching none of them does nothing.
+        /// </summary>
+        private void CollectionView_SelectionChanged(object sender, Xamarin.Forms.SelectionChangedEventArgs e)
+        {
+            if (CollectionView.SelectedItem == clas1)
+            {
+                // Each pick pushes a new page instance, so values typed on an earlier visit are
+                // not kept. PushAsync is not awaited.
+                Navigation.PushAsync(new Rectangle());
+            }
+            else if (CollectionView.SelectedItem == clas2)
+            {
+                Navigation.PushAsync(new RegularPolygon());
+            }
+            else if (CollectionView.SelectedItem == clas3)
+            {
+                Navigation.PushAsync(new Kite());
+            }
+            else if (CollectionView.SelectedItem == clas4)
+            {
+                Navigation.PushAsync(new Rhombus());
+            }
+            else if (CollectionView.SelectedItem == clas5)
+            {
+                Navigation.PushAsync(new Parallelogram());
+            }
+            else if (CollectionView.SelectedItem == clas6)
+            {
+                Navigation.PushAsync(new EquilateralTriangle());
+            }
+            else if (CollectionView.SelectedItem == clas7)
+            {
+                Navigation.PushAsync(new IsoscelesTriangle());
+            }
+            else if(CollectionView.SelectedItem == clas8)
+            {
+                Navigation.PushAsync(new IsoscelesTrapezoid());
+            }
+            else if (CollectionView.SelectedItem == clas9)
+            {
+                Navigation.PushAsync(new Sector());
+            }
+            else if (CollectionView.SelectedItem == clas10)
+            {
+                Navigation.PushAsync(new LawofCosines());
+            }
+            else if (CollectionView.SelectedItem == clas11)
+            {
+                Navigation.PushAsync(new PythagorasCalculator());
+            }
+            else if (CollectionView.SelectedItem == clas12)
+            {
+                Navigation.PushAsync(new Ellipse());
+            }
+
+            else if (CollectionView.SelectedItem == clas13)
+            {
+                Navigation.PushAsync(new Sphere());
+            }
+            else if (CollectionView.SelectedItem == clas14)
+            {
+                Navigation.PushAsync(new HollowSphere());
+            }
+            else if (CollectionView.SelectedItem == clas15)
+            {
+                Navigation.PushAsync(new SlicedCylinder());
+            }
+            else if (CollectionView.SelectedItem == clas16)
+            {
+                Navigation.PushAsync(new HollowCylinder());
+            }
+            else if (CollectionView.SelectedItem == clas17)
+            {
+                Navigation.PushAsync(new Pyramid());
+            }
+            else if (CollectionView.SelectedItem == clas18)
+            {
+                Navigation.PushAsync(new Frustumpyramid());
+            }
+            else if (CollectionView.SelectedItem == clas19)
+            {
+                Navigation.PushAsync(new PentagonalPyramid());
+            }
+            else if (CollectionView.SelectedItem == clas20)
+            {
+                Navigation.PushAsync(new HexagonalPyramid());
+            }
+            else if (CollectionView.SelectedItem == clas21)
+            {
+                Navigation.PushAsync(new Frustum());
+            }
+            else if (CollectionView.SelectedItem == clas22)
+            {
+                Navigation.PushAsync(new Ellipsoid());
+            }
+
+        }
+
+        /// <summary>
+        /// The result text is not rounded, unlike the four-place output of the shape pages.
+        /// </summary>
+        private void Button_Clicked(object sender, EventArgs e)
+        {
+
+            var area = _length * _breadth;
+            var perimeter =2 * (_length + _breadth);
+
+
+            Area.Text = $"The area is {area}";
+            Perimeter.Text = $"The perimeter is {perimeter}";
+            // The alert repeats the area text just written to the label, so the label must be set
+            // first.
+            DisplayAlert("Alert", $"Welcome  {Area.Text}", "OK");
+
+
+
+        }
+
+        /// <summary>
+        /// Clears both inputs and both results so the next entry starts blank.
+        /// </summary>
+        private void ToolbarItem_Clicked(object sender, EventArgs e)
+        {
+
+            Length.Text = string.Empty;
+            Breadth.Text = string.Empty;
+            Area.Text = string.Empty;
+            Perimeter.Text = string.Empty;
+
+
+
+
+        }
+    }
+}

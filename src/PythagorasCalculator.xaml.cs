@@ -1,0 +1,48 @@
+using System;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+namespace AreaAndVolumeCalc
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class PythagorasCalculator : ContentPage
+    {
+        public PythagorasCalculator()
+        {
+            InitializeComponent();
+        }
+        void bb(object s, EventArgs o)
+        {
+            {
+                if (!String.IsNullOrEmpty(txtDistance1.Text) && !String.IsNullOrEmpty(txtDistance2.Text))
+                {
+                    double a = Convert.ToDouble(txtDistance1.Text);
+                    double b = Convert.ToDouble(txtDistance2.Text);
+                    // For a=3 and b=4 the hypotenuse is 5.
+                    var c = Math.Sqrt((a * a) + (b*b));
+                    // Gives NaN when b exceeds a. For a=5 and b=4 the result is 3.
+                    var area = Math.Sqrt((a * a) - (b * b));
+                    
+
+                    txtDisplayarea.Text = Math.Round(c, 4).ToString();
+                    // The label text is set together with each value, so it appears only after a
+                    // successful calculation.
+                    txtdisplay.Text =  ("Hypotenuse");
+
+                    txtdisplayarea.Text = Math.Round(area, 4).ToString();
+
+                    txtdisplayob.Text = ("Opposite");
+
+
+
+
+                }
+                else
+                {
+                    DisplayAlert("ERROR", "PLEASE ENTER DISTANCE!!", "OK");
+                }
+            }
+        }
+
+
+    }
+}

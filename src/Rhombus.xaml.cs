@@ -1,0 +1,50 @@
+using System;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+namespace AreaAndVolumeCalc
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class Rhombus : ContentPage
+    {
+        public Rhombus()
+        {
+            InitializeComponent();
+        }
+        void be(object s, EventArgs o)
+        {
+            {
+                // All three fields must be filled even though the area uses only the first two.
+                if (!String.IsNullOrEmpty(txtDistance1.Text) && !String.IsNullOrEmpty(txtDistance2.Text) && !String.IsNullOrEmpty(txtDistance3.Text))
+                {
+                    double b = Convert.ToDouble(txtDistance1.Text);
+                   double d = Convert.ToDouble(txtDistance2.Text);
+                   double theta= Convert.ToDouble(txtDistance3.Text);
+
+                    // For b=4 and d=6 this gives 12.
+                    var area = b * 0.5*d;
+
+                    txtDisplayarea.Text = Math.Round(area, 4).ToString();
+
+                    var vol1 = b * (2*b - d);
+                    // The third input enters only this value.
+                    var vol = Math.Sqrt((0.25*d*d)+theta*theta);
+
+
+
+                    
+
+                    txtdisplayperimeter.Text = Math.Round(vol1, 4).ToString();
+                    txtDisplaydiagonal.Text = Math.Round(vol, 4).ToString();
+
+
+                }
+                else
+                {
+                    DisplayAlert("ERROR", "PLEASE ENTER DISTANCE!!", "OK");
+                }
+            }
+        }
+
+
+    }
+}

@@ -1,0 +1,49 @@
+using System;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+namespace AreaAndVolumeCalc
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class SlicedCylinder : ContentPage
+    {
+        public SlicedCylinder()
+        {
+            InitializeComponent();
+        }
+        void bg(object s, EventArgs o)
+        {
+            {
+                if (!String.IsNullOrEmpty(txtDistance1.Text) && !String.IsNullOrEmpty(txtDistance2.Text) && !String.IsNullOrEmpty(txtDistance3.Text))
+                {
+                    double R = Convert.ToDouble(txtDistance1.Text);
+                    double h = Convert.ToDouble(txtDistance2.Text);
+                    double H = Convert.ToDouble(txtdistance3.Text);
+
+                    // Nothing enforces h ≥ H, so H > h gives a negative volume.
+                    var volume = Math.PI *R *R* ( h - H);
+
+                    txtDisplayvolume.Text = Math.Round(volume, 4).ToString();
+
+
+
+                    var TSA =Math.PI* ( H+h) * Math.Sqrt((R *R) +((h-H)/4))  +(3* Math.PI * R*R);
+
+                    // The lateral area repeats the first term of the total surface.
+                    var lsa = Math.PI *(H + h) * Math.Sqrt((R * R) + ((h - H) / 4));
+
+
+                    txtDisplaysurface.Text = Math.Round(TSA, 4).ToString();
+
+                    txtDisplaylateralsurfacearea.Text = Math.Round(lsa, 4).ToString();
+
+
+
+                }
+                else
+                {
+                    DisplayAlert("ERROR", "PLEASE ENTER DISTANCE!!", "OK");
+                }
+            }
+        }
+    }
+}

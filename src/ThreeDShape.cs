@@ -1,0 +1,13 @@
+namespace AreaAndVolumeCalc
+{
+    public class ThreeDShape
+    {
+        /// <summary>
+        /// Write-only from outside, because the getter is private.
+        /// </summary>
+        public string Name { set; private get; }
+        public string Icon { set; private get; }
+
+        
+    }
+}
