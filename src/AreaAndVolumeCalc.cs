@@ -14,8 +14,19 @@ namespace AreaAndVolumeCalc
             InitializeComponent();
 
             // The first page shown; assigning it here in the constructor is required because the
-            // app has no page to display otherwise.
-            MainPage = new MainPage();
+            // app has no page to display otherwise. Each tab is a NavigationPage, so its list can
+            // push the calculator pages.
+            var home = new MainPage();
+            MainPage = new TabbedPage
+            {
+                Children =
+                {
+                    new NavigationPage(home) { Title = home.Title },
+                    new NavigationPage(new TwoDShapesView()) { Title = Appresources.TwoDshapes },
+                    new NavigationPage(new ThreeDShapesView()) { Title = Appresources.ThreeDShapes },
+                    new NavigationPage(new TrigonometryView()) { Title = Appresources.Trigonometry },
+                }
+            };
 
         }
 

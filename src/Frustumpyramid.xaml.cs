@@ -17,7 +17,7 @@ namespace AreaAndVolumeCalc
                 {
                     double a1 = Convert.ToDouble(txtDistance1.Text);
                     double a2 = Convert.ToDouble(txtDistance2.Text);
-                    double h = Convert.ToDouble(txtdistance3.Text);
+                    double h = Convert.ToDouble(txtDistance3.Text);
 
                     // Volume is h/3·(a1²+a1·a2+a2²). For a1=2, a2=1, h=3 this gives 7.
                     var volume = (h/3)*((a1*a1) +(a1*a2) +(a2*a2));

@@ -13,12 +13,12 @@ namespace AreaAndVolumeCalc
         void aq(object s, EventArgs o)
         {
             {
-                if (!String.IsNullOrEmpty(txtDistance1.Text) && !String.IsNullOrEmpty(txtDistance2.Text) && !String.IsNullOrEmpty(txtDistance3.Text) )
+                if (!String.IsNullOrEmpty(txtDistance1.Text) && !String.IsNullOrEmpty(txtDistance2.Text) && !String.IsNullOrEmpty(txtphi.Text) )
                 {
                     double a = Convert.ToDouble(txtDistance1.Text);
                     double b = Convert.ToDouble(txtDistance2.Text);
                     // The angle is typed in degrees and converted, because Math.Cos expects
-                    // radians. It comes from txtphi, not from the third checked field.
+                    // radians. It comes from txtphi, the third checked field.
                     double phi= Convert.ToDouble(txtphi.Text)*(Math.PI/180);
                     // For a=3, b=4 and an angle of 90 this gives 5.
                     double c = Math.Sqrt((a*a)+(b*b)-(2*a*b*(Math.Cos(phi))));

@@ -116,7 +116,8 @@ namespace AreaAndVolumeCalc
         /// </summary>
         private void Button_Clicked(object sender, EventArgs e)
         {
-
+            double.TryParse(Length.Text, out var _length);
+            double.TryParse(Breadth.Text, out var _breadth);
             var area = _length * _breadth;
             var perimeter =2 * (_length + _breadth);
 

@@ -18,7 +18,7 @@ namespace AreaAndVolumeCalc
                     double a = Convert.ToDouble(txtDistance1.Text);
                     double b = Convert.ToDouble(txtDistance2.Text);
                     // The base is an a-by-b rectangle.
-                    double h = Convert.ToDouble(txtdistance3.Text);
+                    double h = Convert.ToDouble(txtDistance3.Text);
 
                     var area = a*b;
 

@@ -17,7 +17,7 @@ namespace AreaAndVolumeCalc
                 {
                     double R = Convert.ToDouble(txtDistance1.Text);
                     double h = Convert.ToDouble(txtDistance2.Text);
-                    double H = Convert.ToDouble(txtdistance3.Text);
+                    double H = Convert.ToDouble(txtDistance3.Text);
 
                     // Nothing enforces h ≥ H, so H > h gives a negative volume.
                     var volume = Math.PI *R *R* ( h - H);

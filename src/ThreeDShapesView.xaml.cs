@@ -48,7 +48,7 @@ namespace AreaAndVolumeCalc
             }
             if (currentItem != null && currentItem == "SquarePyramid")
             {
-                await Navigation.PushAsync(new SquarePyramid(), true);
+                await Navigation.PushAsync(new Pyramid(), true);
             }
             if (currentItem != null && currentItem == "Torus")
             {

@@ -40,7 +40,7 @@ namespace AreaAndVolumeCalc
             }
             if (currentItem != null && currentItem == "CosineTheorem")
             {
-                await Navigation.PushAsync(new CosineTheorem(), true);
+                await Navigation.PushAsync(new LawofCosines(), true);
             }
             if (currentItem != null && currentItem == "CoTangent")
             {

@@ -44,11 +44,11 @@ namespace AreaAndVolumeCalc
             }
             if (currentItem != null && currentItem == "Hexagon")
             {
-                await Navigation.PushAsync(new Hexagon(), true);
+                await Navigation.PushAsync(new RegularPolygon(), true);
             }
             if (currentItem != null && currentItem == "Octagon")
             {
-                await Navigation.PushAsync(new Octagon(), true);
+                await Navigation.PushAsync(new RegularPolygon(), true);
             }
             if (currentItem != null && currentItem == "Parallelogram")
             {
@@ -56,7 +56,7 @@ namespace AreaAndVolumeCalc
             }
             if (currentItem != null && currentItem == "Pentagon")
             {
-                await Navigation.PushAsync(new Pentagon(), true);
+                await Navigation.PushAsync(new RegularPolygon(), true);
             }
             if (currentItem != null && currentItem == "Rectangle")
             {
@@ -81,7 +81,7 @@ namespace AreaAndVolumeCalc
             }
             if (currentItem != null && currentItem == "RightTriangle")
             {
-                await Navigation.PushAsync(new RightTriangle(), true);
+                await Navigation.PushAsync(new PythagorasCalculator(), true);
             }
         }
     }

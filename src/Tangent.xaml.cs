@@ -1,0 +1,29 @@
+using System;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+namespace AreaAndVolumeCalc
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class Tangent : ContentPage
+    {
+        public Tangent()
+        {
+            InitializeComponent();
+        }
+        void bm(object s, EventArgs o)
+        {
+            {
+                if (!String.IsNullOrEmpty(txtphi.Text))
+                {
+                    // The angle is typed in degrees and converted to radians.
+                    double phi = Convert.ToDouble(txtphi.Text) * (Math.PI / 180);
+                    txtDisplaytangent.Text = Math.Round(Math.Tan(phi), 4).ToString();
+                }
+                else
+                {
+                    DisplayAlert("ERROR", "PLEASE ENTER DISTANCE!!", "OK");
+                }
+            }
+        }
+    }
+}
