@@ -23,7 +23,7 @@ namespace AreaAndVolumeCalc
 
                     // Requires 2a > b. Otherwise the square root is of a negative number and gives
                     // NaN. For b=6 and a=5 the area is 12.
-                    var area = (b / 2) *Math.Sqrt(4*a*a - b*b);
+                    var area = (b / 4) *Math.Sqrt(4*a*a - b*b);
 
                     txtDisplayarea.Text = Math.Round(area, 4).ToString();
 

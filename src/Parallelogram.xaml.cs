@@ -18,7 +18,8 @@ namespace AreaAndVolumeCalc
                     double a = Convert.ToDouble(txtLength.Text);
                     double b = Convert.ToDouble(txtBreadth.Text);
 
-                    var area = a * b * Math.Sin(60);
+                    // The page's angle is 60°, converted to radians for Math.Sin and Math.Cos.
+                    var area = a * b * Math.Sin(60 * Math.PI / 180);
 
                     txtDisplayarea.Text = Math.Round(area, 4).ToString();
 
@@ -29,9 +30,9 @@ namespace AreaAndVolumeCalc
 
 
                     // The two diagonals differ only in the sign of the 2ab·cos term.
-                    var longd = Math.Sqrt((a * a) + (b * b) + (2 * a * b * Math.Cos(30)));
+                    var longd = Math.Sqrt((a * a) + (b * b) + (2 * a * b * Math.Cos(60 * Math.PI / 180)));
 
-                    var smalld = Math.Sqrt((a * a) + (b * b) - (2 * a * b * Math.Cos(30)));
+                    var smalld = Math.Sqrt((a * a) + (b * b) - (2 * a * b * Math.Cos(60 * Math.PI / 180)));
 
 
                     txtDisplayperimeter.Text = Math.Round(perimeter, 4).ToString();

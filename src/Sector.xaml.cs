@@ -18,22 +18,19 @@ namespace AreaAndVolumeCalc
                     double r = Convert.ToDouble(txtradi.Text);
                     // The angle is typed in degrees and converted to radians for Math.Sin.
                     double phi= Convert.ToDouble(txtphi.Text)*(Math.PI/180);
-                    // This reduces to r²·phi. For r=2 and an angle of 90 it gives 6.2832.
-                    var area = Math.PI * r * r*(phi/(Math.PI));
+                    // This reduces to r²·phi/2. For r=2 and an angle of 90 it gives 3.1416.
+                    var area = Math.PI * r * r*(phi/(2*Math.PI));
 
 
                     txtDisplayarea.Text = Math.Round(area, 4).ToString();
 
                     // The chord is 2r·sin(phi/2). For r=2 and an angle of 90 it gives 2.8284.
                     var chord = 2*r* Math.Sin(phi / 2);
-                    var pr =(  phi * r)+(chord+r);
-                    var tr = Math.Sqrt((r * r)- r*r);
+                    // The perimeter is the arc and both radii.
+                    var pr =(  phi * r)+(r+r);
 
                     txtDisplaylength.Text = Math.Round(chord, 4).ToString();
                     txtDisplaycircumference.Text = Math.Round(pr, 4).ToString();
-
-                    // This write replaces the chord shown just above in the same label.
-                    txtDisplaylength.Text = Math.Round(tr, 4).ToString();
                  
 
 

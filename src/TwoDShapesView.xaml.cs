@@ -26,6 +26,10 @@ namespace AreaAndVolumeCalc
             var currentItem = (string)collection;
             // The same string also works as the image source name in the item template, so
             // renaming an item affects the image, the label and this check.
+            if (currentItem != null && currentItem == "Annulus")
+            {
+                await Navigation.PushAsync(new Annulus(), true);
+            }
             if (currentItem != null && currentItem == "Bowtie")
             {
                 await Navigation.PushAsync(new Bowtie(), true);

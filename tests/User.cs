@@ -30,16 +30,17 @@ namespace AreaAndVolumeCalc.Tests
         }
 
         /// <summary>
-        /// Opens a page from a tab's lists, types "placeholder = value" fields split by '|', taps
-        /// the button and returns the screen and what the app said.
+        /// Opens a page through a tab's lists (items split by '/'), types "placeholder = value"
+        /// fields split by '|', taps the page's button and returns the screen.
         /// </summary>
-        public static List<string> Calculate(out List<string> said, string tab, string items, string typed, string button = "Compute")
+        public static List<string> Calculate(out List<string> said, string tab, string items, string typed)
         {
             var commands = new List<string> { "tab " + tab };
             commands.AddRange(items.Split('/', System.StringSplitOptions.RemoveEmptyEntries).Select(item => "tap " + item));
             commands.AddRange(typed.Split('|').Select(field => "type " + field));
-            commands.Add("tap " + button);
             var phone = Start(out said, commands.ToArray());
+            var button = phone.Screen().Last(line => line.StartsWith("<"));
+            said.AddRange(phone.Run("tap " + button.Trim('<', '>')));
             return phone.Screen();
         }
     }
