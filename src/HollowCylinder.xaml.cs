@@ -27,11 +27,10 @@ namespace AreaAndVolumeCalc
 
 
 
-                    // The total adds the outer and inner side areas and the outer and inner disc
-                    // areas.
-                    var TSA = ( 2 *Math.PI * R *h)+ (2 * Math.PI * R * R) + ( 2 * Math.PI * r * h)+(2 * Math.PI * r * r);
+                    // The total adds the outer and inner side areas and the two end rings.
+                    var TSA = ( 2 *Math.PI * R *h)+ (2 * Math.PI * R * R) + ( 2 * Math.PI * r * h)-(2 * Math.PI * r * r);
                     
-                    var lsa =Math.PI* h *(R+r);
+                    var lsa =2 * Math.PI* h *(R+r);
 
 
                     txtDisplaysurface.Text = Math.Round(TSA, 4).ToString();

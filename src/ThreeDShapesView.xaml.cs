@@ -25,6 +25,10 @@ namespace AreaAndVolumeCalc
             // every branch rejects.
             var collection = (sender as CollectionView).SelectedItem;
             var currentItem = (string)collection;
+            if (currentItem != null && currentItem == "Barrel")
+            {
+                await Navigation.PushAsync(new Barrel(), true);
+            }
             if (currentItem != null && currentItem == "Cone")
             {
                 // The second argument turns on the push animation.
@@ -33,6 +37,10 @@ namespace AreaAndVolumeCalc
             if (currentItem != null && currentItem == "Cube")
             {
                 await Navigation.PushAsync(new Cube(), true);
+            }
+            if (currentItem != null && currentItem == "Cuboid")
+            {
+                await Navigation.PushAsync(new Cuboid(), true);
             }
             if (currentItem != null && currentItem == "Cylinder")
             {

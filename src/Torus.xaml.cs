@@ -37,7 +37,8 @@ namespace AreaAndVolumeCalc
                     var surfaceArea = (4 * 3.14 * 3.14) * (MajorRadius * MinorRadius);
                     lblTorusFinalSOut.Text = surfaceArea.ToString();
 
-                    var volume = (4 / 3) * 3.14 * (3.14 * MinorRadius) * MajorRadius * MinorRadius;
+                    // The volume is 2π²Rr². Example: R = 2 and r = 1 give 2*3.14*3.14*2, about 39.44.
+                    var volume = 2 * 3.14 * (3.14 * MinorRadius) * MajorRadius * MinorRadius;
                     lblTorusFinalVOut.Text = volume.ToString();
                 }
             }

@@ -1,0 +1,52 @@
+using System.Linq;
+using Xunit;
+
+namespace AreaAndVolumeCalc.Tests
+{
+    public class ThreeDShapesTests
+    {
+        [Theory]
+        [InlineData("Barrel", "Radius = 1|Height = 3", "Volume | Volume = 0.67 * 3.14 *(1*1)* 3 = 6.314601233715484")]
+        [InlineData("Cone", "Radius = 3|Height = 4", "Volume | Volume = 3.14 * (3*3) * 4 / 3 =  37.68")]
+        [InlineData("Cube", "Side a = 2", "Volume | Volume = 2*2*2 =8.00", "Surface area | Surface Area = 24.00")]
+        [InlineData("Cuboid", "Length = 2|Width = 3|Height = 4", "Volume | Volume = 2 * 3 * 4 = 24.00")]
+        [InlineData("Cylinder", "Radius = 1|Height = 2", "Volume | Volume = 3.14 * (1*1) * 2 = 6.28", "Surface area | Surface Area = 2 * 3.14 * 1 * (1+2) = 18.84")]
+        [InlineData("Sphere", "Radius = 1", "Volume | 4.1888", "Surface area | 12.5664")]
+        [InlineData("SphereSector", "Radius = 2", "37.68 | 16.746666666666666")]
+        [InlineData("SquarePyramid", "Side a = 3|Side b = 4|Height = 5", "Area | 12", "Volume | 20", "Side | 3.5569")]
+        [InlineData("Torus", "Major Radius = 2|Minor Radius = 1", "78.8768 | 39.4384")]
+        [InlineData("TriangularPrism", "Leg 1 = 1|Leg 2 = 2|Leg 3 = 3|Height = 4|Base = 5", "192 | 60")]
+        [InlineData("TriangularPyramid", "Leg = 2|Base = 3|Height = 4", "18 | 0.5")]
+        public void ComputesFromTheThreeDShapesTab(string item, string typed, params string[] shown)
+        {
+            var screen = User.Calculate(out _, "3D Shapes", item, typed);
+
+            Assert.All(shown, line => Assert.Contains(line, screen));
+        }
+
+        [Theory]
+        [InlineData("Hollow Sphere", "Outer radius = 2|Inner radius = 1", "Volume | 29.3215", "Surface area | 62.8319")]
+        [InlineData("Sliced Cylinder", "Radius = 1|Greatest height = 5|Smallest height = 1", "Volume | 12.5664", "Surface area | 36.0821", "Lateral surface area | 26.6573")]
+        [InlineData("Hollow Cylinder", "Outer radius = 2|Inner radius = 1|Height = 1", "Volume | 9.4248", "Surface area | 37.6991", "Lateral surface area | 18.8496")]
+        [InlineData("Frustum Pyramid", "Bottom side = 2|Top side = 1|Height = 3", "Volume | 7", "Lateral surface area | 24", "Side | 2.2894", "Surface area | 21")]
+        [InlineData("Pentagonal Pyramid", "Side a = 2|Height = 3", "Area | 33.0777", "Surface area | 204.4736", "Volume | 3.5978", "Lateral surface area | 202.2375", "Side | 2.2894")]
+        [InlineData("Hexagonal Pyramid", "Side a = 2|Height = 3", "Area | 49.8564", "Surface area | 84.2826", "Volume | 10.3923", "Lateral surface area | 63.498", "Side | 2.2894")]
+        [InlineData("Frustum of a Cone", "Bottom radius = 2|Top radius = 1|Height = 3", "Volume | 21.9911", "Lateral surface area | 29.8038", "Surface area | 45.5117", "Side | 2.2894")]
+        [InlineData("Ellipsoid", "Semi axis a = 1|Semi axis b = 2|Semi axis c = 3", "Volume | 25.1327", "Surface area | 14.0496", "Side | 1.4422")]
+        public void ComputesFromTheHomeList(string item, string typed, params string[] shown)
+        {
+            var screen = User.Calculate(out _, "Home", item, typed);
+
+            Assert.All(shown, line => Assert.Contains(line, screen));
+        }
+
+        [Fact]
+        public void TorusWithARadiusLeftEmptyAlertsAndClearsBoth()
+        {
+            var screen = User.Calculate(out var said, "3D Shapes", "Torus", "Major Radius = 2");
+
+            Assert.Equal(new[] { "ALERT Invalid Input: Please enter in a correct value" }, said);
+            Assert.Equal(new[] { "[Major Radius]", "[Minor Radius]", "<Torus Area And Volume>" }, screen.Skip(3));
+        }
+    }
+}
