@@ -15,8 +15,8 @@ namespace AreaAndVolumeCalc
             InitializeComponent();
         }
         /// <summary>
-        /// Each if block is checked on its own, with no else. Every branch whose string equals the
-        /// selection pushes a page, one after another.
+        /// Each if block is checked on its own, with no else. Each string has one branch, so a tap
+        /// pushes one page.
         /// </summary>
         private async void CollectionView_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
@@ -41,10 +41,6 @@ namespace AreaAndVolumeCalc
             if (currentItem != null && currentItem == "CosineTheorem")
             {
                 await Navigation.PushAsync(new LawofCosines(), true);
-            }
-            if (currentItem != null && currentItem == "CoTangent")
-            {
-                await Navigation.PushAsync(new CoTangent(), true);
             }
             if (currentItem != null && currentItem == "Secant")
             {
