@@ -1,5 +1,5 @@
 // Part of the phone stand-in: the platform services that a Xamarin.Forms platform would install,
-// for a console with no native views. Members that nothing in the app calls say so when called.
+// for a console with no native views.
 using System;
 using System.Collections.Generic;
 using System.IO;

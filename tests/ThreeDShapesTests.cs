@@ -19,9 +19,7 @@ namespace AreaAndVolumeCalc.Tests
         [InlineData("TriangularPyramid", "Leg = 2|Base = 3|Height = 4", "18 | 0.5")]
         public void ComputesFromTheThreeDShapesTab(string item, string typed, params string[] shown)
         {
-            var screen = User.Calculate(out _, "3D Shapes", item, typed);
-
-            Assert.All(shown, line => Assert.Contains(line, screen));
+            User.Shows("3D Shapes", item, typed, shown);
         }
 
         [Theory]
@@ -35,9 +33,7 @@ namespace AreaAndVolumeCalc.Tests
         [InlineData("Ellipsoid", "Semi axis a = 1|Semi axis b = 2|Semi axis c = 3", "Volume | 25.1327", "Surface area | 14.0496", "Side | 1.4422")]
         public void ComputesFromTheHomeList(string item, string typed, params string[] shown)
         {
-            var screen = User.Calculate(out _, "Home", item, typed);
-
-            Assert.All(shown, line => Assert.Contains(line, screen));
+            User.Shows("Home", item, typed, shown);
         }
 
         [Fact]

@@ -39,9 +39,7 @@ namespace AreaAndVolumeCalc.Tests
         [InlineData("Trigonometry/SineTheorem", "Side a = 5|Angle A In Degrees = 30|Angle B In Degrees = 90", "Side b | 10")]
         public void ComputesFromTheTrigonometryTab(string items, string typed, params string[] shown)
         {
-            var screen = User.Calculate(out _, "Trigonometry", items, typed);
-
-            Assert.All(shown, line => Assert.Contains(line, screen));
+            User.Shows("Trigonometry", items, typed, shown);
         }
 
         [Fact]

@@ -21,9 +21,7 @@ namespace AreaAndVolumeCalc.Tests
         [InlineData("RightTriangle", "Side a = 5|Side b = 4", "Hypotenuse | 6.4031", "Opposite | 3")]
         public void ComputesFromTheTwoDShapesTab(string item, string typed, params string[] shown)
         {
-            var screen = User.Calculate(out _, "2D Shapes", item, typed);
-
-            Assert.All(shown, line => Assert.Contains(line, screen));
+            User.Shows("2D Shapes", item, typed, shown);
         }
 
         [Theory]
@@ -47,9 +45,7 @@ namespace AreaAndVolumeCalc.Tests
         [InlineData("Pythagorean Theorem", "Side a = 3|Side b = 4", "Hypotenuse | 5")]
         public void ComputesFromTheHomeList(string item, string typed, params string[] shown)
         {
-            var screen = User.Calculate(out _, "Home", item, typed);
-
-            Assert.All(shown, line => Assert.Contains(line, screen));
+            User.Shows("Home", item, typed, shown);
         }
 
         [Fact]

@@ -43,5 +43,14 @@ namespace AreaAndVolumeCalc.Tests
             said.AddRange(phone.Run("tap " + button.Trim('<', '>')));
             return phone.Screen();
         }
+
+        /// <summary>
+        /// Calculates as above and checks that the screen shows each of the lines.
+        /// </summary>
+        public static void Shows(string tab, string items, string typed, string[] shown)
+        {
+            var screen = Calculate(out _, tab, items, typed);
+            Assert.All(shown, line => Assert.Contains(line, screen));
+        }
     }
 }
