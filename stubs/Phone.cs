@@ -1,6 +1,5 @@
 // Part of the phone stand-in: starts the real App on the console, shows its current screen as
 // text and takes a user's taps and typing as text commands. The tests drive the app through it.
-using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using AreaAndVolumeCalc;

@@ -1,7 +1,6 @@
 // Part of the phone stand-in: the platform services that a Xamarin.Forms platform would install,
 // for a console with no native views.
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Net.Http;
 using System.Reflection;
