@@ -30,9 +30,9 @@ namespace AreaAndVolumeCalc
 
                     var d = Math.Sqrt(dd);
 
-                    // These ratios divide by the other squared input. A zero input yields Infinity
+                    // Both ratios divide by the squared semi major axis a. A zero a yields Infinity
                     // or NaN, which is then shown as text rather than thrown.
-                    var e = 1-(aa / bb);
+                    var e = 1-(bb / aa);
                     var f = 1 - (bb /aa);
 
                     var perimeter = 4 * a * (Math.PI / 2) * d;

@@ -108,6 +108,7 @@ namespace AreaAndVolumeCalc
             {
                 Navigation.PushAsync(new Ellipsoid());
             }
+            CollectionView.SelectedItem = null;
 
         }
 

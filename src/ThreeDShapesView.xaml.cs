@@ -70,6 +70,7 @@ namespace AreaAndVolumeCalc
             {
                 await Navigation.PushAsync(new TriangularPyramid(), true);
             }
+            (sender as CollectionView).SelectedItem = null;
         }
     }
 }

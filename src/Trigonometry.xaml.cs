@@ -76,6 +76,7 @@ namespace AreaAndVolumeCalc
             {
                 await Navigation.PushAsync(new ThirtyDegree(), true);
             }
+            (sender as CollectionView).SelectedItem = null;
         }
     }
 }

@@ -35,6 +35,7 @@ namespace AreaAndVolumeCalc
             {
                 await Navigation.PushAsync(new TrigonometryFunctions(), true);
             }
+            (sender as CollectionView).SelectedItem = null;
         }
     }
 }

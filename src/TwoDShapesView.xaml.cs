@@ -87,6 +87,7 @@ namespace AreaAndVolumeCalc
             {
                 await Navigation.PushAsync(new PythagorasCalculator(), true);
             }
+            (sender as CollectionView).SelectedItem = null;
         }
     }
 }

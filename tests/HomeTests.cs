@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Xunit;
 
 namespace AreaAndVolumeCalc.Tests
@@ -61,6 +62,20 @@ namespace AreaAndVolumeCalc.Tests
         public void EachHomeItemOpensItsPage(string item, Type page)
         {
             var phone = User.Start(out _, "tap " + item);
+
+            Assert.IsType(page, phone.CurrentPage);
+        }
+
+        [Theory]
+        [InlineData("Home", "", "Kite", typeof(Kite))]
+        [InlineData("2D Shapes", "", "Circle", typeof(Circle))]
+        [InlineData("3D Shapes", "", "Cone", typeof(Cone))]
+        [InlineData("Trigonometry", "", "Trigonometry Functions", typeof(TrigonometryFunctions))]
+        [InlineData("Trigonometry", "Trigonometry", "Sine", typeof(Sine))]
+        public void AListOpensTheSameItemAgainAfterBack(string tab, string list, string item, Type page)
+        {
+            var toList = list == "" ? new[] { "tab " + tab } : new[] { "tab " + tab, "tap " + list };
+            var phone = User.Start(out _, toList.Concat(new[] { "tap " + item, "back", "tap " + item }).ToArray());
 
             Assert.IsType(page, phone.CurrentPage);
         }

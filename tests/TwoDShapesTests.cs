@@ -9,7 +9,7 @@ namespace AreaAndVolumeCalc.Tests
         [InlineData("Annulus", "Inner radius = 1|Outer radius = 2", "Area | Area = 3.14 * (2*2) - 3.14 * (1*1) =  9.42", "Perimeter | Perimeter = 2 * 3.14 * (1+2)  = 18.84")]
         [InlineData("Bowtie", "Base = 2|Length = 6", "Area | 6", "Perimeter | 16.6491")]
         [InlineData("Circle", "Radius = 2", "Area | Area =3.14 * (2*2) =  12.56", "Perimeter | Perimeter = 2 * 3.14 * 2 =  12.56")]
-        [InlineData("Ellipse", "Semi major axis = 3|Semi minor axis = 2", "Area | 18.8496", "Perimeter | 67.963", "Flatness | 0.5556", "Viscous drag coefficient | 163.6747")]
+        [InlineData("Ellipse", "Semi major axis = 3|Semi minor axis = 2", "Area | 18.8496", "Perimeter | 67.963", "Eccentricity | 0.7454", "Flatness | 0.5556", "Viscous drag coefficient | 163.6747")]
         [InlineData("Heart", "Side a = 2", "Area | 7.1416", "Perimeter | 10.2832")]
         [InlineData("Hexagon", "Number of sides = 6|Side a = 2", "Area | 10.3923")]
         [InlineData("Parallelogram", "Side a = 3|Side b = 4", "Area | 10.3923", "Perimeter | 14", "Long diagonal | 6.0828", "Short diagonal | 3.6056")]
