@@ -67,15 +67,15 @@ namespace AreaAndVolumeCalc.Tests
         }
 
         [Theory]
-        [InlineData("Home", "", "Kite", typeof(Kite))]
-        [InlineData("2D Shapes", "", "Circle", typeof(Circle))]
-        [InlineData("3D Shapes", "", "Cone", typeof(Cone))]
-        [InlineData("Trigonometry", "", "Trigonometry Functions", typeof(TrigonometryFunctions))]
-        [InlineData("Trigonometry", "Trigonometry", "Sine", typeof(Sine))]
-        public void AListOpensTheSameItemAgainAfterBack(string tab, string list, string item, Type page)
+        [InlineData("Home", "Kite", typeof(Kite))]
+        [InlineData("2D Shapes", "Circle", typeof(Circle))]
+        [InlineData("3D Shapes", "Cone", typeof(Cone))]
+        [InlineData("Trigonometry", "Trigonometry Functions", typeof(TrigonometryFunctions))]
+        [InlineData("Trigonometry", "Trigonometry/Sine", typeof(Sine))]
+        public void AListOpensTheSameItemAgainAfterBack(string tab, string items, Type page)
         {
-            var toList = list == "" ? new[] { "tab " + tab } : new[] { "tab " + tab, "tap " + list };
-            var phone = User.Start(out _, toList.Concat(new[] { "tap " + item, "back", "tap " + item }).ToArray());
+            var taps = items.Split('/').Select(item => "tap " + item).ToList();
+            var phone = User.Start(out _, taps.Prepend("tab " + tab).Concat(new[] { "back", taps.Last() }).ToArray());
 
             Assert.IsType(page, phone.CurrentPage);
         }
