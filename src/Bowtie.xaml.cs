@@ -13,7 +13,7 @@ namespace AreaAndVolumeCalc
         void bi(object s, EventArgs o)
         {
             {
-                if (!String.IsNullOrEmpty(txtDistance1.Text) && !String.IsNullOrEmpty(txtDistance2.Text))
+                if (double.TryParse(txtDistance1.Text, out _) && double.TryParse(txtDistance2.Text, out _))
                 {
                     double b = Convert.ToDouble(txtDistance1.Text);
                     double l = Convert.ToDouble(txtDistance2.Text);

@@ -11,13 +11,13 @@ namespace AreaAndVolumeCalc
             InitializeComponent();
         }
         /// <summary>
-        /// All three fields must be non-empty. Any one left blank shows the alert, and nothing
-        /// already shown is cleared.
+        /// All three fields must hold numbers. Any one left blank or not a number shows the alert,
+        /// and nothing already shown is cleared.
         /// </summary>
         void ad(object s, EventArgs o)
         {
             {
-                if (!String.IsNullOrEmpty(txtDistance1.Text) && !String.IsNullOrEmpty(txtDistance2.Text) && !String.IsNullOrEmpty(txtDistance3.Text))
+                if (double.TryParse(txtDistance1.Text, out _) && double.TryParse(txtDistance2.Text, out _) && double.TryParse(txtDistance3.Text, out _))
                 {
                     double a = Convert.ToDouble(txtDistance1.Text);
                     double b = Convert.ToDouble(txtDistance2.Text);

@@ -16,7 +16,7 @@ namespace AreaAndVolumeCalc
         void ae(object s, EventArgs o)
         {
             {
-                if (!String.IsNullOrEmpty(txtDistance1.Text))
+                if (double.TryParse(txtDistance1.Text, out _))
                 {
                     double a = Convert.ToDouble(txtDistance1.Text);
                

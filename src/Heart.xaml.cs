@@ -13,7 +13,7 @@ namespace AreaAndVolumeCalc
         void bj(object s, EventArgs o)
         {
             {
-                if (!String.IsNullOrEmpty(txtDistance1.Text))
+                if (double.TryParse(txtDistance1.Text, out _))
                 {
                     double a = Convert.ToDouble(txtDistance1.Text);
                     // A square of side a on its tip, with a semicircle on each upper side.

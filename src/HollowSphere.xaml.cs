@@ -13,7 +13,7 @@ namespace AreaAndVolumeCalc
         void aj(object s, EventArgs o)
         {
             {
-                if (!String.IsNullOrEmpty(txtDistance1.Text) && !String.IsNullOrEmpty(txtDistance2.Text))
+                if (double.TryParse(txtDistance1.Text, out _) && double.TryParse(txtDistance2.Text, out _))
                 {
                     double R = Convert.ToDouble(txtDistance1.Text);
                     double r = Convert.ToDouble(txtDistance2.Text);

@@ -14,7 +14,7 @@ namespace AreaAndVolumeCalc
         {
             {
                 // The first field is the base b and the second the equal side a.
-                if (!String.IsNullOrEmpty(txtDistance1.Text)  && !String.IsNullOrEmpty(txtDistance2.Text))
+                if (double.TryParse(txtDistance1.Text, out _)  && double.TryParse(txtDistance2.Text, out _))
                 {
                     double b = Convert.ToDouble(txtDistance1.Text);
                     double a = Convert.ToDouble(txtDistance2.Text);

@@ -13,9 +13,9 @@ namespace AreaAndVolumeCalc
         void ap(object s, EventArgs o)
         {
             {
-                if (!String.IsNullOrEmpty(txtDistance1.Text) && !String.IsNullOrEmpty(txtDistance2.Text))
+                if (double.TryParse(txtDistance1.Text, out _) && double.TryParse(txtDistance2.Text, out _))
                 {
-                    // p and q are the two diagonals. Both must be non-empty, but their sign is not
+                    // p and q are the two diagonals. Both must be numbers, but their sign is not
                     // checked.
                     double p = Convert.ToDouble(txtDistance1.Text);
                     double q= Convert.ToDouble(txtDistance2.Text);

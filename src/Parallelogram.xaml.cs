@@ -13,7 +13,7 @@ namespace AreaAndVolumeCalc
         void ay(object s, EventArgs o)
         {
             {
-                if (!String.IsNullOrEmpty(txtLength.Text) && !String.IsNullOrEmpty(txtBreadth.Text))
+                if (double.TryParse(txtLength.Text, out _) && double.TryParse(txtBreadth.Text, out _))
                 {
                     double a = Convert.ToDouble(txtLength.Text);
                     double b = Convert.ToDouble(txtBreadth.Text);

@@ -13,7 +13,7 @@ namespace AreaAndVolumeCalc
         void bc(object s, EventArgs o)
         {
             {
-                if (!String.IsNullOrEmpty(txtLength.Text) && !String.IsNullOrEmpty(txtbreadth.Text))
+                if (double.TryParse(txtLength.Text, out _) && double.TryParse(txtbreadth.Text, out _))
                 {
                     double l = Convert.ToDouble(txtLength.Text);
                     double b = Convert.ToDouble(txtbreadth.Text);

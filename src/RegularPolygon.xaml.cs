@@ -13,7 +13,7 @@ namespace AreaAndVolumeCalc
         void bd(object s, EventArgs o)
         {
             {
-                if (!String.IsNullOrEmpty(txtDistance1.Text) && !String.IsNullOrEmpty(txtDistance2.Text))
+                if (double.TryParse(txtDistance1.Text, out _) && double.TryParse(txtDistance2.Text, out _))
                 {
                     // The side count is parsed as a double, so a fractional n is accepted as
                     // typed.

@@ -14,7 +14,7 @@ namespace AreaAndVolumeCalc
         {
             {
                 // All three fields must be filled even though the area uses only the first two.
-                if (!String.IsNullOrEmpty(txtDistance1.Text) && !String.IsNullOrEmpty(txtDistance2.Text) && !String.IsNullOrEmpty(txtDistance3.Text))
+                if (double.TryParse(txtDistance1.Text, out _) && double.TryParse(txtDistance2.Text, out _) && double.TryParse(txtDistance3.Text, out _))
                 {
                     double b = Convert.ToDouble(txtDistance1.Text);
                    double d = Convert.ToDouble(txtDistance2.Text);

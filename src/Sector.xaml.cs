@@ -13,7 +13,7 @@ namespace AreaAndVolumeCalc
         void bf(object s, EventArgs o)
         {
             {
-                if (!String.IsNullOrEmpty(txtradi.Text) && !String.IsNullOrEmpty(txtphi.Text))
+                if (double.TryParse(txtradi.Text, out _) && double.TryParse(txtphi.Text, out _))
                 {
                     double r = Convert.ToDouble(txtradi.Text);
                     // The angle is typed in degrees and converted to radians for Math.Sin.

@@ -13,7 +13,7 @@ namespace AreaAndVolumeCalc
         void bq(object s, EventArgs o)
         {
             {
-                if (!String.IsNullOrEmpty(txtDistance1.Text) && !String.IsNullOrEmpty(txtDistance2.Text) && !String.IsNullOrEmpty(txtDistance3.Text))
+                if (double.TryParse(txtDistance1.Text, out _) && double.TryParse(txtDistance2.Text, out _) && double.TryParse(txtDistance3.Text, out _))
                 {
                     double a = Convert.ToDouble(txtDistance1.Text);
                     // Both angles are typed in degrees and converted to radians.

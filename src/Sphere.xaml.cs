@@ -13,7 +13,7 @@ namespace AreaAndVolumeCalc
         void bh(object s, EventArgs o)
         {
             {
-                if (!String.IsNullOrEmpty(txtDistance1.Text))
+                if (double.TryParse(txtDistance1.Text, out _))
                 {
                     double R = Convert.ToDouble(txtDistance1.Text);
 

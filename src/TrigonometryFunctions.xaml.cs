@@ -21,7 +21,7 @@ namespace AreaAndVolumeCalc
         void br(object s, EventArgs o)
         {
             {
-                if (!String.IsNullOrEmpty(txtphi.Text))
+                if (double.TryParse(txtphi.Text, out _))
                 {
                     // The angle is typed in degrees and converted to radians.
                     double phi = Convert.ToDouble(txtphi.Text) * (Math.PI / 180);

@@ -36,6 +36,24 @@ namespace AreaAndVolumeCalc.Tests
             User.Shows("Home", item, typed, shown);
         }
 
+        [Theory]
+        [InlineData("3D Shapes", "Sphere", "Radius = x")]
+        [InlineData("3D Shapes", "SquarePyramid", "Side a = 3|Side b = 4|Height = x")]
+        [InlineData("Home", "Hollow Sphere", "Outer radius = 2|Inner radius = x")]
+        [InlineData("Home", "Sliced Cylinder", "Radius = 1|Greatest height = 5|Smallest height = x")]
+        [InlineData("Home", "Hollow Cylinder", "Outer radius = 2|Inner radius = 1|Height = x")]
+        [InlineData("Home", "Frustum Pyramid", "Bottom side = 2|Top side = 1|Height = x")]
+        [InlineData("Home", "Pentagonal Pyramid", "Side a = 2|Height = x")]
+        [InlineData("Home", "Hexagonal Pyramid", "Side a = 2|Height = x")]
+        [InlineData("Home", "Frustum of a Cone", "Bottom radius = 2|Top radius = 1|Height = x")]
+        [InlineData("Home", "Ellipsoid", "Semi axis a = 1|Semi axis b = 2|Semi axis c = x")]
+        public void AnEntryThatIsNoNumberAlerts(string tab, string item, string typed)
+        {
+            User.Calculate(out var said, tab, item, typed);
+
+            Assert.Equal(new[] { "ALERT ERROR: PLEASE ENTER DISTANCE!!" }, said);
+        }
+
         [Fact]
         public void TorusWithARadiusLeftEmptyAlertsAndClearsBoth()
         {

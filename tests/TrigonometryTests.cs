@@ -71,5 +71,22 @@ namespace AreaAndVolumeCalc.Tests
             Assert.Equal(new[] { "ALERT ERROR: PLEASE ENTER DISTANCE!!" }, said);
             Assert.Contains("Sine", screen);
         }
+
+        [Theory]
+        [InlineData("Trigonometry Functions", "Angle In Degrees = x")]
+        [InlineData("Trigonometry/Sine", "Angle In Degrees = x")]
+        [InlineData("Trigonometry/Cosine", "Angle In Degrees = x")]
+        [InlineData("Trigonometry/Tangent", "Angle In Degrees = x")]
+        [InlineData("Trigonometry/CoTangent", "Angle In Degrees = x")]
+        [InlineData("Trigonometry/Secant", "Angle In Degrees = x")]
+        [InlineData("Trigonometry/Cosecant", "Angle In Degrees = x")]
+        [InlineData("Trigonometry/SineTheorem", "Side a = 5|Angle A In Degrees = 30|Angle B In Degrees = x")]
+        [InlineData("Trigonometry/CosineTheorem", "Side a = 3|Side b = 4|Angle In Degrees =")]
+        public void AnAngleThatIsNoNumberAlerts(string items, string typed)
+        {
+            User.Calculate(out var said, "Trigonometry", items, typed);
+
+            Assert.Equal(new[] { "ALERT ERROR: PLEASE ENTER DISTANCE!!" }, said);
+        }
     }
 }

@@ -57,6 +57,28 @@ namespace AreaAndVolumeCalc.Tests
             Assert.Contains("Area", screen);
         }
 
+        [Theory]
+        [InlineData("2D Shapes", "Bowtie", "Base = 2|Length = x")]
+        [InlineData("2D Shapes", "Ellipse", "Semi major axis = 3|Semi minor axis = x")]
+        [InlineData("2D Shapes", "Heart", "Side a = x")]
+        [InlineData("2D Shapes", "Hexagon", "Number of sides = 6|Side a = x")]
+        [InlineData("2D Shapes", "Parallelogram", "Side a = 3|Side b = x")]
+        [InlineData("2D Shapes", "Rectangle", "Length = 3|Breadth = x")]
+        [InlineData("2D Shapes", "Rhombus", "Diagonal 1 = 6|Diagonal 2 = 8|Theta = x")]
+        [InlineData("2D Shapes", "RightTriangle", "Side a = 5|Side b = x")]
+        [InlineData("Home", "Kite", "Diagonal 1 = 4|Diagonal 2 = x")]
+        [InlineData("Home", "Equilateral Triangle", "Side a = x")]
+        [InlineData("Home", "Isosceles Triangle", "Base = 6|Equal side = x")]
+        [InlineData("Home", "Isosceles Trapezoid", "Side a = 8|Side b = 2|Side c = x")]
+        [InlineData("Home", "Sector", "Radius = 2|Angle In Degrees = x")]
+        [InlineData("Home", "Law of Cosines", "Side a = 3|Side b = 4|Angle In Degrees = x")]
+        public void AnEntryThatIsNoNumberAlerts(string tab, string item, string typed)
+        {
+            User.Calculate(out var said, tab, item, typed);
+
+            Assert.Equal(new[] { "ALERT ERROR: PLEASE ENTER DISTANCE!!" }, said);
+        }
+
         [Fact]
         public void ABadEntryOnSquareAlertsAndClearsEveryField()
         {
