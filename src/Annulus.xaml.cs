@@ -23,10 +23,10 @@ namespace AreaAndVolumeCalc
                 // depends on the device settings.
                 bool r_2 = double.TryParse(rad2.Text, out r2);
 
-                // Both radii have to parse. Nothing checks that r2 is larger, so swapped inputs
-                // give a negative area.
+                // Both radii have to parse. Swapped inputs are put back in order, so r2 is the larger.
                 if (r_1 && r_2)
                 {
+                    if (r1 > r2) (r1, r2) = (r2, r1);
                     // Uses pi as 3.14. For r1 = 1 and r2 = 2 this gives 12.56 - 3.14 = 9.42.
                     var result = 3.14 * (r2 * r2) - 3.14 * (r1 * r1);
                     var result1 = 2 * 3.14 * r2;          // perimeter of Outter/larger circle
@@ -44,9 +44,9 @@ namespace AreaAndVolumeCalc
                 }
                 else
                 {
-                    // On failure only label is overwritten, so label2 keeps the perimeter from the
-                    // last successful run.
+                    // On failure the perimeter from the last successful run is cleared too.
                     label.Text = "Check input parameters";
+                    label2.Text = "";
                 }
             }
         }

@@ -34,8 +34,9 @@ namespace AreaAndVolumeCalc
             }
             else
             {
-                // label2 is left as it was, so a stale perimeter can still be on screen.
+                // label2 is cleared, so no stale perimeter stays on screen.
                 label.Text = "Check input parameters";
+                label2.Text = "";
             }
         }
     }

@@ -26,16 +26,17 @@ namespace AreaAndVolumeCalc
 
                      var aa = Math.Pow(a, 2);
                      var bb = Math.Pow(b, 2);
-                    var dd = aa + bb;
+                    var dd = (aa + bb) / 2;
 
                     var d = Math.Sqrt(dd);
 
-                    // Both ratios divide by the squared semi major axis a. A zero a yields Infinity
-                    // or NaN, which is then shown as text rather than thrown.
+                    // Both ratios divide by the semi major axis a, e by its square. A zero a yields
+                    // Infinity or NaN, which is then shown as text rather than thrown.
                     var e = 1-(bb / aa);
-                    var f = 1 - (bb /aa);
+                    var f = 1 - (b / a);
 
-                    var perimeter = 4 * a * (Math.PI / 2) * d;
+                    // The perimeter is taken as 2π times the root mean square of a and b.
+                    var perimeter = 2 * Math.PI * d;
                     var eccentricity =Math.Sqrt(e);
                     var flatness = f;
                     var vis = 4 * Math.PI * Math.Sqrt(aa) * Math.Sqrt(Math.PI * a * b);

@@ -19,12 +19,12 @@ namespace AreaAndVolumeCalc
                     double b = Convert.ToDouble(txtDistance2.Text);
                     double c = Convert.ToDouble(txtDistance3.Text);
 
-                    // This is Heron's formula on the three inputs. For 3, 4, 5 the semi-perimeter
-                    // is 6 and the area is 6.
-                    var semi = (a + b + c) / 2;
-                    // Lengths that cannot close a triangle make the product negative, and the
-                    // result shows NaN.
-                    var area = Math.Sqrt(semi * (semi - a)*(semi - b)*(semi - c));
+                    // a and b are the parallel sides and c is a leg. The area is their mean times the
+                    // height. For 8, 2, 5 the mean is 5, the height 4 and the area 20.
+                    var semi = (a + b) / 2;
+                    // A leg too short to span half the difference of the sides makes the root
+                    // negative, and the result shows NaN.
+                    var area = semi * Math.Sqrt(c * c - (a - b) * (a - b) / 4);
 
                     txtDisplayarea.Text = Math.Round(area, 4).ToString();
 

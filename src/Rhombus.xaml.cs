@@ -25,7 +25,9 @@ namespace AreaAndVolumeCalc
 
                     txtDisplayarea.Text = Math.Round(area, 4).ToString();
 
-                    var vol1 = b * (2*b - d);
+                    // Each side is half the root of the sum of the squared diagonals. For 6 and 8
+                    // the perimeter is 20.
+                    var vol1 = 2 * Math.Sqrt(b * b + d * d);
                     // The third input enters only this value.
                     var vol = Math.Sqrt((0.25*d*d)+theta*theta);
 
