@@ -42,7 +42,9 @@ namespace AreaAndVolumeCalc
                     var e = 1 - (aa / bb);
                     var f = 1 - (bb / aa);
 
-                    var surface = 4 * a * a* (Math.PI/2 )* d;
+                    // Thomsen's approximation with p = 1.6075:
+                    // 4π·(((ab)^p + (ac)^p + (bc)^p)/3)^(1/p).
+                    var surface = 4 * Math.PI * Math.Pow((Math.Pow(aa * bb, 0.80375) + Math.Pow(aa * cc, 0.80375) + Math.Pow(bb * cc, 0.80375)) / 3, 1 / 1.6075);
                     
                     // Math.Pow with a fractional exponent returns NaN for a negative base, so a
                     // negative a or c shows NaN.

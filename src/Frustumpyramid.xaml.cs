@@ -25,15 +25,16 @@ namespace AreaAndVolumeCalc
                     txtDisplayvolume.Text = Math.Round(volume, 4).ToString();
 
                     
-                    var slant = (2*a1)-a2;
+                    // The slant height of a face, from the height and half the difference of the
+                    // sides.
+                    var slant = Math.Sqrt((h*h) + ((a1-a2)/2) * ((a1-a2)/2));
 
                     // A negative a1 or h makes Math.Pow with a fractional exponent return NaN.
                     var side = Math.Pow(a1, 2.0 / 3.0) * Math.Pow(h, 1.0 / 3.0);
 
-                    // Math.Abs applies only to the 4·slant factor. A negative a1 still gives a
-                    // negative result.
-                    var lateralsurfacearea = Math.Abs(4 * slant) * a1;
-                    var TSA= (2 *slant* a1)+(slant*slant);
+                    // Four trapezoid faces, then the two square ends.
+                    var lateralsurfacearea = 2 * (a1 + a2) * slant;
+                    var TSA= lateralsurfacearea + (a1*a1) + (a2*a2);
 
 
                     txtDisplaylateralsurfacearea.Text = Math.Round(lateralsurfacearea, 4).ToString();

@@ -24,11 +24,12 @@ namespace AreaAndVolumeCalc
                     txtDisplayarea.Text = Math.Round(area, 4).ToString();
 
 
-                    var TSA = (3 * a * Math.Sqrt(a * a + 12 * h * h) + 3 * a * a * Math.Sqrt(3));
+                    // Six faces of slant height √(h² + 3a²/4), and the hexagon base 3√3/2·a².
+                    var TSA = (3 * a * Math.Sqrt(h * h + 0.75 * a * a) + 1.5 * a * a * Math.Sqrt(3));
                     // The literal 1.0 keeps the division in floating point, since 1/2 would be
                     // integer 0. For a=2 and h=3 the volume is 10.3923.
                     var vol = (1.0 / 2) * Math.Pow(a, 2) * Math.Sqrt(3) * h;
-                    var lsa = (3 * a * Math.Sqrt(a * a + 12 * h * h));
+                    var lsa = (3 * a * Math.Sqrt(h * h + 0.75 * a * a));
                     // A negative a or h gives NaN.
                     var side = Math.Pow(a, 2.0 / 3.0) * Math.Pow(h, 1.0 / 3.0);
 

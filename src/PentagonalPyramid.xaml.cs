@@ -19,17 +19,20 @@ namespace AreaAndVolumeCalc
                     double h = Convert.ToDouble(txtDistance2.Text);
 
                     // The base is a regular pentagon with side a.
-                    var area = (0.25) *(Math.Sqrt( 5+ (2* Math.Sqrt(5) ) )*a *a) +(5*a*h);
+                    var area = (0.25) *(Math.Sqrt(5 * ( 5+ (2* Math.Sqrt(5) ) ))*a *a) +(5*a*h);
 
                     txtDisplayarea.Text = Math.Round(area, 4).ToString();
 
 
-                    var TSA = (5 * a * Math.Sqrt(a * a + 45 * h * h) ) + (0.25 * a * a * Math.Sqrt(5));
+                    // Five faces of slant height √(h² + apothem²), where apothem² is
+                    // a²(25+10√5)/100, and the pentagon base √(25+10√5)/4·a².
+                    var TSA = (2.5 * a * Math.Sqrt(h * h + a * a * (25 + 10 * Math.Sqrt(5)) / 100) ) + (0.25 * a * a * Math.Sqrt(25 + 10 * Math.Sqrt(5)));
 
-                    // 1.0/6 keeps the division in floating point, since 1/6 would be integer 0.
-                    var vol = (1.0/6)* Math.Sqrt(1 + Math.Sqrt(5)) *a*a*h;
+                    // A third of the base times the height. 1.0/12 keeps the division in floating
+                    // point, since 1/12 would be integer 0.
+                    var vol = (1.0/12)* Math.Sqrt(25 + 10 * Math.Sqrt(5)) *a*a*h;
 
-                    var lsa = (5 * a * Math.Sqrt(a * a + 45 * h * h));
+                    var lsa = (2.5 * a * Math.Sqrt(h * h + a * a * (25 + 10 * Math.Sqrt(5)) / 100));
 
                     // A negative a or h makes Math.Pow return NaN.
                     var side = Math.Pow(a, 2.0 / 3.0) * Math.Pow(h, 1.0 / 3.0);

@@ -19,17 +19,19 @@ namespace AreaAndVolumeCalc
                     double h = Convert.ToDouble(txtDistance2.Text);
                     double H = Convert.ToDouble(txtDistance3.Text);
 
-                    // Nothing enforces h ≥ H, so H > h gives a negative volume.
-                    var volume = Math.PI *R *R* ( h - H);
+                    // The volume takes the mean of the two heights.
+                    var volume = Math.PI *R *R* ( h + H) / 2;
 
                     txtDisplayvolume.Text = Math.Round(volume, 4).ToString();
 
 
 
-                    var TSA =Math.PI* ( H+h) * Math.Sqrt((R *R) +((h-H)/4))  +(3* Math.PI * R*R);
+                    // The side, the base disc and the slanted ellipse with semi axes R and
+                    // √(R² + ((h-H)/2)²).
+                    var TSA =Math.PI* R * ( H+h) + (Math.PI * R*R) + Math.PI * R * Math.Sqrt((R *R) +((h-H)/2) * ((h-H)/2));
 
                     // The lateral area repeats the first term of the total surface.
-                    var lsa = Math.PI *(H + h) * Math.Sqrt((R * R) + ((h - H) / 4));
+                    var lsa = Math.PI * R *(H + h);
 
 
                     txtDisplaysurface.Text = Math.Round(TSA, 4).ToString();

@@ -35,8 +35,9 @@ namespace AreaAndVolumeCalc
                 success &= double.TryParse(txtBase.Text, out var baseNumber);
                 if (success)
                 {
-                    // Example: legs 1, 2, 3 and height 1 give 2*4*6*1 = 48.
-                    var surfaceArea = ((2 * leg1) * (2 * leg2) * (2 * leg3)) * height;
+                    // The sides are the perimeter times the height; the two ends are triangles on
+                    // the three legs (Heron). Example: legs 3, 4, 5 and height 2 give 24 + 12 = 36.
+                    var surfaceArea = (leg1 + leg2 + leg3) * height + 0.5 * Math.Sqrt((leg1 + leg2 + leg3) * (-leg1 + leg2 + leg3) * (leg1 - leg2 + leg3) * (leg1 + leg2 - leg3));
                     lblTriPrism.Text = surfaceArea.ToString();
                     // Example: legs 3, 4, 5, base 2 and height 1 give 12*0.5*2*1 = 12.
                     var volume = (leg1 + leg2 + leg3) * 0.5 * baseNumber * height;

@@ -35,9 +35,9 @@ namespace AreaAndVolumeCalc
                     // Example: leg 2 and base 3 give 18.
                     var surfaceArea = (3 * leg) * baseNum;
                     lblTriPy.Text = surfaceArea.ToString();
-                    // If height parses as 0, double division gives infinity or NaN instead of
-                    // throwing, and that text is shown in the label.
-                    var volume = (leg * 3) / (3 * height);
+                    // The volume is a third of the base triangle's area, leg·base/2, times the
+                    // height. Example: leg 2, base 3 and height 4 give 4.
+                    var volume = (leg * baseNum / 2) * height / 3;
                     lblTriPy2.Text = volume.ToString();
                 }
             }
