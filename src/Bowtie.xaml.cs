@@ -10,7 +10,7 @@ namespace AreaAndVolumeCalc
         {
             InitializeComponent();
         }
-        void bi(object s, EventArgs o)
+        void Calculate_Clicked(object s, EventArgs o)
         {
             {
                 if (double.TryParse(txtDistance1.Text, out _) && double.TryParse(txtDistance2.Text, out _))

@@ -10,7 +10,7 @@ namespace AreaAndVolumeCalc
         {
             InitializeComponent();
         }
-        void bp(object s, EventArgs o)
+        void Calculate_Clicked(object s, EventArgs o)
         {
             {
                 if (double.TryParse(txtphi.Text, out _))

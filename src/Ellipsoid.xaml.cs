@@ -14,7 +14,7 @@ namespace AreaAndVolumeCalc
         /// All three fields must hold numbers. Any one left blank or not a number shows the alert,
         /// and nothing already shown is cleared.
         /// </summary>
-        void ad(object s, EventArgs o)
+        void Calculate_Clicked(object s, EventArgs o)
         {
             {
                 if (double.TryParse(txtDistance1.Text, out _) && double.TryParse(txtDistance2.Text, out _) && double.TryParse(txtDistance3.Text, out _))

@@ -13,7 +13,7 @@ namespace AreaAndVolumeCalc
         /// <summary>
         /// Needs only the side length. Every result below is a multiple of it.
         /// </summary>
-        void ae(object s, EventArgs o)
+        void Calculate_Clicked(object s, EventArgs o)
         {
             {
                 if (double.TryParse(txtDistance1.Text, out _))

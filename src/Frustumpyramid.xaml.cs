@@ -10,7 +10,7 @@ namespace AreaAndVolumeCalc
         {
             InitializeComponent();
         }
-        void ag(object s, EventArgs o)
+        void Calculate_Clicked(object s, EventArgs o)
         {
             {
                 if (double.TryParse(txtDistance1.Text, out _) && double.TryParse(txtDistance2.Text, out _) && double.TryParse(txtDistance3.Text, out _))

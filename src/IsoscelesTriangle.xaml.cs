@@ -10,7 +10,7 @@ namespace AreaAndVolumeCalc
         {
             InitializeComponent();
         }
-        void ao(object s, EventArgs o)
+        void Calculate_Clicked(object s, EventArgs o)
         {
             {
                 // The first field is the base b and the second the equal side a.

@@ -10,7 +10,7 @@ namespace AreaAndVolumeCalc
         {
             InitializeComponent();
         }
-        void ay(object s, EventArgs o)
+        void Calculate_Clicked(object s, EventArgs o)
         {
             {
                 if (double.TryParse(txtLength.Text, out _) && double.TryParse(txtBreadth.Text, out _))

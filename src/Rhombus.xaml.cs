@@ -10,7 +10,7 @@ namespace AreaAndVolumeCalc
         {
             InitializeComponent();
         }
-        void be(object s, EventArgs o)
+        void Calculate_Clicked(object s, EventArgs o)
         {
             {
                 // All three fields must be filled even though the area uses only the first two.

@@ -16,9 +16,9 @@ namespace AreaAndVolumeCalc
         public TrigonometryFunctions(double degrees) : this()
         {
             txtphi.Text = degrees.ToString();
-            br(this, EventArgs.Empty);
+            Calculate_Clicked(this, EventArgs.Empty);
         }
-        void br(object s, EventArgs o)
+        void Calculate_Clicked(object s, EventArgs o)
         {
             {
                 if (double.TryParse(txtphi.Text, out _))
