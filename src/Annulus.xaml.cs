@@ -28,14 +28,13 @@ namespace AreaAndVolumeCalc
                 {
                     if (r1 > r2) (r1, r2) = (r2, r1);
                     // Uses pi as 3.14. For r1 = 1 and r2 = 2 this gives 12.56 - 3.14 = 9.42.
-                    var result = 3.14 * (r2 * r2) - 3.14 * (r1 * r1);
+                    var A = 3.14 * (r2 * r2) - 3.14 * (r1 * r1);
                     var result1 = 2 * 3.14 * r2;          // perimeter of Outter/larger circle
                     var result2 = 2 * 3.14 * r1;          // perimeter of internal/smaller circle
 
-                    Double A = Convert.ToDouble(result);
                     // The perimeter is the sum of both circle boundaries: 2*3.14*(r1 + r2), which
                     // is 18.84 for radii 1 and 2.
-                    Double P = Convert.ToDouble(result1 + result2);
+                    var P = result1 + result2;
 
                     label.Text = $"Area = 3.14 * ({r2}*{r2}) - 3.14 * ({r1}*{r1}) = " + A.ToString(" 0.00 ");
 

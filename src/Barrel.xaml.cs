@@ -25,8 +25,7 @@ namespace AreaAndVolumeCalc
             {
                 // This volume uses Math.PI, while the text shown to the user says 3.14. With r = 1
                 // and h = 3, the value is 0.67*pi*3, about 6.31.
-                var result = 0.67 * Math.PI * (r * r) * h;
-                double V = Convert.ToDouble(result);
+                var V = 0.67 * Math.PI * (r * r) * h;
 
                 // The raw double is printed without rounding, unlike most of the other pages.
                 label.Text = $" Volume = 0.67 * 3.14 *({r}*{r})* {h} = {V}";

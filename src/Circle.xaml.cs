@@ -23,10 +23,8 @@ namespace AreaAndVolumeCalc
             if(S)
             {
                 // For r = 2, the area is 3.14*4 = 12.56 and the perimeter is 2*3.14*2 = 12.56.
-                var result = 3.14*(r*r);
-                var result2 = 2 * 3.14 * r;
-                Double A = Convert.ToDouble(result);
-                Double P = Convert.ToDouble(result2);
+                var A = 3.14*(r*r);
+                var P = 2 * 3.14 * r;
 
                 label.Text = $" Area =3.14 * ({r}*{r}) = " + A.ToString(" 0.00 " );
                 label2.Text = $" Perimeter = 2 * 3.14 * {r} = " + P.ToString(" 0.00 " );

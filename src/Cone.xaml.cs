@@ -24,8 +24,7 @@ namespace AreaAndVolumeCalc
                 {
                     // This is one third of a cylinder. For r = 3 and h = 4, the volume is
                     // 3.14*9*4/3 = 37.68.
-                    var result = 3.14 * (r * r) * h / 3;
-                    Double V = Convert.ToDouble(result);
+                    var V = 3.14 * (r * r) * h / 3;
 
                     // There is no perimeter or surface label here, so label is the only output.
                     label.Text = $" Volume = 3.14 * ({r}*{r}) * {h} / 3 = " + V.ToString(" 0.00 ");

@@ -21,14 +21,12 @@ namespace AreaAndVolumeCalc
                 if (L)
                 {
                     // For l = 2, the volume is 8 and the surface area is 6*4 = 24.
-                    var result = l*l*l;
-                    var result2 = 6 * l * l;
-                    Double A = Convert.ToDouble(result);
-                    Double P = Convert.ToDouble(result2);
+                    var V = l*l*l;
+                    var S = 6 * l * l;
 
-                    label.Text = $" Volume = {l}*{l}*{l} =" + A.ToString("0.00");
+                    label.Text = $" Volume = {l}*{l}*{l} =" + V.ToString("0.00");
                     // Unlike the volume line, only the result is shown, not the formula.
-                    label2.Text = " Surface Area = " + P.ToString("0.00");
+                    label2.Text = " Surface Area = " + S.ToString("0.00");
 
                 }
                 else

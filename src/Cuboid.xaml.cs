@@ -29,8 +29,7 @@ namespace AreaAndVolumeCalc
                 {
                     // For 2, 3 and 4 the volume is 24.00. No surface area is calculated on this
                     // page.
-                    var result = l * w * h;
-                    Double V = Convert.ToDouble(result);
+                    var V = l * w * h;
 
                     label.Text = $" Volume = {l} * {w} * {h} = " + V.ToString("0.00");
                 }

@@ -22,17 +22,15 @@ namespace AreaAndVolumeCalc
 
                 if (R && H)
                 {
-                    var result = 3.14 * (r * r) * h;
+                    var V = 3.14 * (r * r) * h;
                     // This is the total surface area including both ends: 2*3.14*r*(r+h). For r =
                     // 1 and h = 2 it is 18.84.
-                    var result2 = 2 * 3.14 * r * (r + h);
-                    Double V = Convert.ToDouble(result);
-                    Double P = Convert.ToDouble(result2);
+                    var S = 2 * 3.14 * r * (r + h);
 
                     // The values are printed unrounded, so floating-point tails such as
                     // 18.840000000000003 can show up.
                     label.Text = $" Volume = 3.14 * ({r}*{r}) * {h} = {V}";
-                    label1.Text = $" Surface Area = 2 * 3.14 * {r} * ({r}+{h}) = {P}";
+                    label1.Text = $" Surface Area = 2 * 3.14 * {r} * ({r}+{h}) = {S}";
                 }
                 else
                 {

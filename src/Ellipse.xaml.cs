@@ -33,12 +33,11 @@ namespace AreaAndVolumeCalc
                     // Both ratios divide by the semi major axis a, e by its square. A zero a yields
                     // Infinity or NaN, which is then shown as text rather than thrown.
                     var e = 1-(bb / aa);
-                    var f = 1 - (b / a);
+                    var flatness = 1 - (b / a);
 
                     // The perimeter is taken as 2π times the root mean square of a and b.
                     var perimeter = 2 * Math.PI * d;
                     var eccentricity =Math.Sqrt(e);
-                    var flatness = f;
                     var vis = 4 * Math.PI * Math.Sqrt(aa) * Math.Sqrt(Math.PI * a * b);
 
                     txtDisplaycircumference.Text = Math.Round(perimeter, 4).ToString();

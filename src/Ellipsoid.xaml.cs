@@ -33,14 +33,6 @@ namespace AreaAndVolumeCalc
                     var aa = Math.Pow(a, 2);
                     var bb = Math.Pow(b, 2);
                     var cc = Math.Pow(c, 2);
-                    var dd = aa + bb;
-
-                   
-
-                    var d = Math.Sqrt(dd);
-
-                    var e = 1 - (aa / bb);
-                    var f = 1 - (bb / aa);
 
                     // Thomsen's approximation with p = 1.6075:
                     // 4π·(((ab)^p + (ac)^p + (bc)^p)/3)^(1/p).

@@ -27,7 +27,7 @@ namespace AreaAndVolumeCalc
 
                     // The height is √3/2·a, the same value later computed as midside. For a=2 both
                     // are 1.7321.
-                    var h = (Math.Sqrt(3) * a) / 2;
+                    var height = (Math.Sqrt(3) * a) / 2;
 
                     var perimeter = 3 * a;
                     var midside = (a* Math.Sqrt(3) )/ 2;
@@ -35,7 +35,6 @@ namespace AreaAndVolumeCalc
                     // 3.4641.
                     var intradius = a/(2*Math.Sqrt(3));
                     var circumradius = a / Math.Sqrt(3);
-                    var height = h;
                    
                         
                       
