@@ -17,11 +17,11 @@ namespace AreaAndVolumeCalc
         {
             //convert the inputs to double
             double r;
-            bool S = double.TryParse(radius.Text, out r);
+            bool R = double.TryParse(radius.Text, out r);
             double h;
-            bool d = double.TryParse(heightt.Text, out h);
+            bool H = double.TryParse(heightt.Text, out h);
 
-            if(S && d)
+            if(R && H)
             {
                 // This volume uses Math.PI, while the text shown to the user says 3.14. With r = 1
                 // and h = 3, the value is 0.67*pi*3, about 6.31.

@@ -17,10 +17,10 @@ namespace AreaAndVolumeCalc
         {
             //convert input to double
             double r;
-            bool S = double.TryParse(radius.Text, out r);
+            bool R = double.TryParse(radius.Text, out r);
 
             // Only the radius has to parse; a negative radius still produces a positive area.
-            if(S)
+            if(R)
             {
                 // For r = 2, the area is 3.14*4 = 12.56 and the perimeter is 2*3.14*2 = 12.56.
                 var A = 3.14*(r*r);

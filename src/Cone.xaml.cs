@@ -16,11 +16,11 @@ namespace AreaAndVolumeCalc
             {
                 //convert input to double
                 double r;
-                bool S = double.TryParse(radius.Text, out r);
+                bool R = double.TryParse(radius.Text, out r);
                 double h;
-                bool his = double.TryParse(height.Text, out h);
+                bool H = double.TryParse(height.Text, out h);
 
-                if (S && his)
+                if (R && H)
                 {
                     // This is one third of a cylinder. For r = 3 and h = 4, the volume is
                     // 3.14*9*4/3 = 37.68.

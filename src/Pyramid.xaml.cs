@@ -28,10 +28,10 @@ namespace AreaAndVolumeCalc
                     // For a=3, b=4, h=5 the volume is 20.
                     var vol = (a*b*h)/3;
                     // A negative a or h gives NaN.
-                    var bs = Math.Pow(a, 2.0 / 3.0) * Math.Pow(h, 1.0 / 3.0);
+                    var side = Math.Pow(a, 2.0 / 3.0) * Math.Pow(h, 1.0 / 3.0);
 
                     txtDisplayvolume.Text = Math.Round(vol, 4).ToString();
-                    txtDisplayside.Text = Math.Round(bs, 4).ToString();
+                    txtDisplayside.Text = Math.Round(side, 4).ToString();
 
 
 

@@ -27,16 +27,16 @@ namespace AreaAndVolumeCalc
 
                     // Each side is half the root of the sum of the squared diagonals. For 6 and 8
                     // the perimeter is 20.
-                    var vol1 = 2 * Math.Sqrt(b * b + d * d);
+                    var perimeter = 2 * Math.Sqrt(b * b + d * d);
                     // The third input enters only this value.
-                    var vol = Math.Sqrt((0.25*d*d)+theta*theta);
+                    var diagonal = Math.Sqrt((0.25*d*d)+theta*theta);
 
 
 
                     
 
-                    txtdisplayperimeter.Text = Math.Round(vol1, 4).ToString();
-                    txtDisplaydiagonal.Text = Math.Round(vol, 4).ToString();
+                    txtdisplayperimeter.Text = Math.Round(perimeter, 4).ToString();
+                    txtDisplaydiagonal.Text = Math.Round(diagonal, 4).ToString();
 
 
                 }

@@ -27,10 +27,10 @@ namespace AreaAndVolumeCalc
                     // The chord is 2r·sin(phi/2). For r=2 and an angle of 90 it gives 2.8284.
                     var chord = 2*r* Math.Sin(phi / 2);
                     // The perimeter is the arc and both radii.
-                    var pr =(  phi * r)+(r+r);
+                    var perimeter =(  phi * r)+(r+r);
 
                     txtDisplaylength.Text = Math.Round(chord, 4).ToString();
-                    txtDisplaycircumference.Text = Math.Round(pr, 4).ToString();
+                    txtDisplaycircumference.Text = Math.Round(perimeter, 4).ToString();
                  
 
 

@@ -31,7 +31,7 @@ namespace AreaAndVolumeCalc
             }
             else
             {
-                success = double.TryParse(txtBase.Text, out var bAs);
+                success = double.TryParse(txtBase.Text, out var baseLength);
                 success &= double.TryParse(txtHeight.Text, out var h);
                 success &= double.TryParse(txtLeg1.Text, out var leg1);
                 success &= double.TryParse(txtLeg2.Text, out var leg2);
@@ -40,7 +40,7 @@ namespace AreaAndVolumeCalc
                 {
                     // Example: base 4 and height 3 give an area of 6. Legs 3, 4 and 5 give a
                     // perimeter of 12.
-                    var calc = new { Area = 0.5 * bAs * h, Surface = leg1+leg2+leg3 };
+                    var calc = new { Area = 0.5 * baseLength * h, Surface = leg1+leg2+leg3 };
                     lblTria.Text = calc.Area.ToString();
                     lblTria2.Text = calc.Surface.ToString();
                 }
