@@ -25,7 +25,7 @@ namespace AreaAndVolumeCalc
                     
 
 
-                    txtDisplayvolume.Text = Math.Round(c, 4).ToString();
+                    txtDisplayside.Text = Math.Round(c, 4).ToString();
                     
                     
                    

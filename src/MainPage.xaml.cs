@@ -12,99 +12,99 @@ namespace AreaAndVolumeCalc
             InitializeComponent();
         }
         /// <summary>
-        /// SelectedItem is compared by reference against the named list items clas1 to clas22. A
-        /// selection matching none of them does nothing.
+        /// SelectedItem is compared by reference against the named list items, rectangleItem to
+        /// ellipsoidItem. A selection matching none of them does nothing.
         /// </summary>
         private void CollectionView_SelectionChanged(object sender, Xamarin.Forms.SelectionChangedEventArgs e)
         {
-            if (CollectionView.SelectedItem == clas1)
+            if (CollectionView.SelectedItem == rectangleItem)
             {
                 // Each pick pushes a new page instance, so values typed on an earlier visit are
                 // not kept. PushAsync is not awaited.
                 Navigation.PushAsync(new Rectangle());
             }
-            else if (CollectionView.SelectedItem == clas2)
+            else if (CollectionView.SelectedItem == regularPolygonItem)
             {
                 Navigation.PushAsync(new RegularPolygon());
             }
-            else if (CollectionView.SelectedItem == clas3)
+            else if (CollectionView.SelectedItem == kiteItem)
             {
                 Navigation.PushAsync(new Kite());
             }
-            else if (CollectionView.SelectedItem == clas4)
+            else if (CollectionView.SelectedItem == rhombusItem)
             {
                 Navigation.PushAsync(new Rhombus());
             }
-            else if (CollectionView.SelectedItem == clas5)
+            else if (CollectionView.SelectedItem == parallelogramItem)
             {
                 Navigation.PushAsync(new Parallelogram());
             }
-            else if (CollectionView.SelectedItem == clas6)
+            else if (CollectionView.SelectedItem == equilateralTriangleItem)
             {
                 Navigation.PushAsync(new EquilateralTriangle());
             }
-            else if (CollectionView.SelectedItem == clas7)
+            else if (CollectionView.SelectedItem == isoscelesTriangleItem)
             {
                 Navigation.PushAsync(new IsoscelesTriangle());
             }
-            else if(CollectionView.SelectedItem == clas8)
+            else if(CollectionView.SelectedItem == isoscelesTrapezoidItem)
             {
                 Navigation.PushAsync(new IsoscelesTrapezoid());
             }
-            else if (CollectionView.SelectedItem == clas9)
+            else if (CollectionView.SelectedItem == sectorItem)
             {
                 Navigation.PushAsync(new Sector());
             }
-            else if (CollectionView.SelectedItem == clas10)
+            else if (CollectionView.SelectedItem == lawOfCosinesItem)
             {
                 Navigation.PushAsync(new LawofCosines());
             }
-            else if (CollectionView.SelectedItem == clas11)
+            else if (CollectionView.SelectedItem == pythagoreanTheoremItem)
             {
                 Navigation.PushAsync(new PythagorasCalculator());
             }
-            else if (CollectionView.SelectedItem == clas12)
+            else if (CollectionView.SelectedItem == ellipseItem)
             {
                 Navigation.PushAsync(new Ellipse());
             }
 
-            else if (CollectionView.SelectedItem == clas13)
+            else if (CollectionView.SelectedItem == sphereItem)
             {
                 Navigation.PushAsync(new Sphere());
             }
-            else if (CollectionView.SelectedItem == clas14)
+            else if (CollectionView.SelectedItem == hollowSphereItem)
             {
                 Navigation.PushAsync(new HollowSphere());
             }
-            else if (CollectionView.SelectedItem == clas15)
+            else if (CollectionView.SelectedItem == slicedCylinderItem)
             {
                 Navigation.PushAsync(new SlicedCylinder());
             }
-            else if (CollectionView.SelectedItem == clas16)
+            else if (CollectionView.SelectedItem == hollowCylinderItem)
             {
                 Navigation.PushAsync(new HollowCylinder());
             }
-            else if (CollectionView.SelectedItem == clas17)
+            else if (CollectionView.SelectedItem == pyramidItem)
             {
                 Navigation.PushAsync(new Pyramid());
             }
-            else if (CollectionView.SelectedItem == clas18)
+            else if (CollectionView.SelectedItem == frustumPyramidItem)
             {
                 Navigation.PushAsync(new Frustumpyramid());
             }
-            else if (CollectionView.SelectedItem == clas19)
+            else if (CollectionView.SelectedItem == pentagonalPyramidItem)
             {
                 Navigation.PushAsync(new PentagonalPyramid());
             }
-            else if (CollectionView.SelectedItem == clas20)
+            else if (CollectionView.SelectedItem == hexagonalPyramidItem)
             {
                 Navigation.PushAsync(new HexagonalPyramid());
             }
-            else if (CollectionView.SelectedItem == clas21)
+            else if (CollectionView.SelectedItem == frustumOfAConeItem)
             {
                 Navigation.PushAsync(new Frustum());
             }
-            else if (CollectionView.SelectedItem == clas22)
+            else if (CollectionView.SelectedItem == ellipsoidItem)
             {
                 Navigation.PushAsync(new Ellipsoid());
             }

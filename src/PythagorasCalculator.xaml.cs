@@ -20,17 +20,17 @@ namespace AreaAndVolumeCalc
                     // For a=3 and b=4 the hypotenuse is 5.
                     var c = Math.Sqrt((a * a) + (b*b));
                     // Gives NaN when b exceeds a. For a=5 and b=4 the result is 3.
-                    var area = Math.Sqrt((a * a) - (b * b));
+                    var opposite = Math.Sqrt((a * a) - (b * b));
                     
 
-                    txtDisplayarea.Text = Math.Round(c, 4).ToString();
+                    txtDisplayhypotenuse.Text = Math.Round(c, 4).ToString();
                     // The label text is set together with each value, so it appears only after a
                     // successful calculation.
-                    txtdisplay.Text =  ("Hypotenuse");
+                    txtHypotenuse.Text =  ("Hypotenuse");
 
-                    txtdisplayarea.Text = Math.Round(area, 4).ToString();
+                    txtDisplayopposite.Text = Math.Round(opposite, 4).ToString();
 
-                    txtdisplayob.Text = ("Opposite");
+                    txtOpposite.Text = ("Opposite");
 
 
 
